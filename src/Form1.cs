@@ -142,13 +142,16 @@ namespace Taipan {
             GameInit initForm = new GameInit();
             DialogResult gameInitDialog;
             
-            // The board is reset after the dialog closes, whatever it returned, and before the
-            // Cancel check.
+            // The board is reset after the dialog closes, unless it loaded a saved game
+            // (Ignore), and before the Cancel check.
             gameInitDialog = initForm.ShowDialog();
-            // Set the CA to 750 * DL regardless
-            TaipanGameboard.Instance().RestartGame();
-            // With _DL at 2, _CA starts at 1,500.
-            TaipanGameboard.Instance()._CA = 750 * TaipanGameboard.Instance()._DL;
+            if (gameInitDialog != DialogResult.Ignore)
+            {
+                // Set the CA to 750 * DL
+                TaipanGameboard.Instance().RestartGame();
+                // With _DL at 2, _CA starts at 1,500.
+                TaipanGameboard.Instance()._CA = 750 * TaipanGameboard.Instance()._DL;
+            }
                                                 
             if (gameInitDialog == DialogResult.Cancel)
             {

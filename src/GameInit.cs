@@ -1,0 +1,39 @@
+using System;
+using System.Windows.Forms;
+
+namespace Taipan
+{
+    public partial class GameInit : Form
+    {
+        /// <summary>
+        /// Start closes with DialogResult.OK, Load with DialogResult.Ignore once a saved game is
+        /// on the board, and Quit with DialogResult.Cancel.
+        /// </summary>
+        public GameInit()
+        {
+            InitializeComponent();
+        }
+
+        private void btnStart_Click(object sender, EventArgs e)
+        {
+            TaipanGameboard.Instance()._DL = (int)nudDifficulty.Value;
+            TaipanGameboard.Instance()._MaxMonthsToPlay = (int)nudYears.Value * 12;
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void btnLoad_Click(object sender, EventArgs e)
+        {
+            if (TaipanGameboard.LoadGame())
+            {
+                this.DialogResult = DialogResult.Ignore;
+                this.Close();
+            }
+            else
+            {
+                MessageWindow mw = new MessageWindow("There is no saved game, Taipan.");
+                mw.ShowDialog();
+            }
+        }
+    }
+}
