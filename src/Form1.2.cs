@@ -305,6 +305,7 @@ namespace Taipan
 						else
 						{
 							Close();
+							return;
 						}
 			            
 			        }

@@ -63,6 +63,9 @@ namespace Taipan {
         /// </summary>
         private void NewGame()
         {
+            // A game lost at sea ends the voyage here.
+            _IsSailing = false;
+            this.Cursor = Cursors.Default;
             TaipanGameboard.Instance().RestartGame();
             GameStart();
             UpdateShipInventoryScreen();
@@ -156,6 +159,7 @@ namespace Taipan {
             if (gameInitDialog == DialogResult.Cancel)
             {
                 Close();
+                return;
             }
             if (gameInitDialog == DialogResult.Ignore)
             {                
@@ -173,7 +177,8 @@ namespace Taipan {
             else
             {
                 // A new game goes through the normal turn step, so it opens with _Turn at 1, one
-                // round of growth and fresh prices.
+                // round of growth and fresh prices, and with Hong Kong's services.
+                _SelectedCity = TaipanGameboard.Instance()._CurrentCity;
                 UpdateTurn(false);
             }
         }
@@ -321,7 +326,7 @@ namespace Taipan {
                       
             TurnOffCityHilites();
             // Keyed on _SelectedCity, which holds the arrival port. It is set by the click, by a
-            // storm landing, or from a loaded game.
+            // storm landing, by a new game, or from a loaded game.
             switch(_SelectedCity)
             {
                 case 0:
@@ -471,7 +476,7 @@ namespace Taipan {
         /// <summary>
         /// Rolls the arrival events in order: trial limit, career end, anniversary, confiscation,
         /// penance, mugging, then one market, passenger or contract event. Returns 98 after a new
-        /// game starts and 99 after a passenger boards. Returns 0 when a passenger or quest roll is
+        /// game starts or the trial ends, and 99 after a passenger boards. Returns 0 when a passenger or quest roll is
         /// dropped, otherwise the roll itself.
         /// </summary>
         private int CheckForEvent()
@@ -484,6 +489,7 @@ namespace Taipan {
                 MessageWindow welcome = new MessageWindow("Your internship is over, Taipan. Please register your game  so you can continue to lead us!");
                 welcome.ShowDialog();
                 Close();
+                return 98;
             }
             
             /// end of game max turns

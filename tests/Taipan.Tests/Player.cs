@@ -26,6 +26,8 @@ namespace Taipan.Tests
         {
             TaipanGameboard._SaveFile = Path.Combine(Path.GetTempPath(), "taipan-test.sav");
             File.Delete(TaipanGameboard._SaveFile);
+            // A fresh board, as each start of the program has.
+            TaipanGameboard.Instance().RestartGame();
             _Timer.Interval = 20;
             _Timer.Tick += OnTick;
             _Timer.Start();
