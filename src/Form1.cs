@@ -476,8 +476,8 @@ namespace Taipan {
         /// <summary>
         /// Rolls the arrival events in order: trial limit, career end, anniversary, confiscation,
         /// penance, mugging, then one market, passenger or contract event. Returns 98 after a new
-        /// game starts or the trial ends, and 99 after a passenger boards. Returns 0 when a passenger or quest roll is
-        /// dropped, otherwise the roll itself.
+        /// game starts or the trial ends, and 99 after a passenger boards. Returns 0 when a
+        /// passenger or quest roll is dropped, otherwise the roll itself.
         /// </summary>
         private int CheckForEvent()
         {
