@@ -38,12 +38,12 @@ namespace Taipan.Tests
                 {
                     foreach (string amount in new[] { "", "abc", "0", "-5", "1.5" })
                     {
-                        Player.Type(b, amount, "btnFirst");
+                        Player.Enter(b, amount, "btnFirst");
                         Assert.Equal("Please enter a whole amount above zero, Taipan.", Info(b));
                     }
-                    Player.Type(b, "101", "btnFirst");
+                    Player.Enter(b, "101", "btnFirst");
                     Assert.Equal("You only have $100 in cash, Taipan.", Info(b));
-                    Player.Type(b, "51", "btnSecond");
+                    Player.Enter(b, "51", "btnSecond");
                     Assert.Equal("You only have $50 in the bank, Taipan.", Info(b));
                 }, "btnClose");
                 Assert.Equal(100, Board._CA);
@@ -60,14 +60,14 @@ namespace Taipan.Tests
                 Board._DO = 80;
                 Try(p, new Lender(), l =>
                 {
-                    Player.Type(l, "x", "btnFirst");
+                    Player.Enter(l, "x", "btnFirst");
                     Assert.Equal("Please enter a whole amount above zero, Taipan.", Info(l));
-                    Player.Type(l, "81", "btnSecond");
+                    Player.Enter(l, "81", "btnSecond");
                     Assert.Equal("You only owe $80, Taipan.", Info(l));
                     Board._DO = 500;
-                    Player.Type(l, "101", "btnSecond");
+                    Player.Enter(l, "101", "btnSecond");
                     Assert.Equal("You only have $100 in cash, Taipan.", Info(l));
-                    Player.Type(l, "100", "btnSecond");
+                    Player.Enter(l, "100", "btnSecond");
                     Assert.Equal("", Info(l));
                 }, "btnClose");
                 Assert.Equal(0, Board._CA);
@@ -83,16 +83,16 @@ namespace Taipan.Tests
                 Board._CA = 400;
                 Try(p, new Repair(), r =>
                 {
-                    Player.Type(r, "5", "btnFirst");
+                    Player.Enter(r, "5", "btnFirst");
                     Assert.Equal("Our ship needs no repair, Taipan.", Info(r));
                     Board._ShipsHealth = 90;
-                    Player.Type(r, "", "btnFirst");
+                    Player.Enter(r, "", "btnFirst");
                     Assert.Equal("Please enter a whole amount above zero, Taipan.", Info(r));
-                    Player.Type(r, "11", "btnFirst");
+                    Player.Enter(r, "11", "btnFirst");
                     Assert.Equal("There are only 10 points to repair, Taipan.", Info(r));
-                    Player.Type(r, "9", "btnFirst");
+                    Player.Enter(r, "9", "btnFirst");
                     Assert.Equal("That costs $450, and you have only $400, Taipan.", Info(r));
-                    Player.Type(r, "8", "btnFirst");
+                    Player.Enter(r, "8", "btnFirst");
                     Assert.Equal(98, Board._ShipsHealth);
                 }, "btnClose");
                 Assert.Equal(0, Board._CA);

@@ -179,7 +179,7 @@ namespace Taipan.Tests
             using (Player p = new Player())
             {
                 Form1 f = p.StartGame(new Dice(20), 1);
-                p.On<Bank>(b => Player.Type(b, "500", "btnFirst")).On<Bank>(b => Player.Type(b, "200", "btnSecond")).On<Bank>(b => Player.Click(b, "btnClose"));
+                p.On<Bank>(b => Player.Enter(b, "500", "btnFirst")).On<Bank>(b => Player.Enter(b, "200", "btnSecond")).On<Bank>(b => Player.Click(b, "btnClose"));
                 Player.Click(f, "btnBank");
                 Assert.True(p.Done);
                 Assert.Equal(300, Board._BA);
@@ -196,7 +196,7 @@ namespace Taipan.Tests
             using (Player p = new Player())
             {
                 Form1 f = p.StartGame(new Dice(20), 1);
-                p.On<Lender>(b => Player.Type(b, "1000", "btnFirst")).On<Lender>(b => Player.Type(b, "300", "btnSecond")).On<Lender>(b => Player.Click(b, "btnClose"));
+                p.On<Lender>(b => Player.Enter(b, "1000", "btnFirst")).On<Lender>(b => Player.Enter(b, "300", "btnSecond")).On<Lender>(b => Player.Click(b, "btnClose"));
                 Player.Click(f, "btnLender");
                 Assert.True(p.Done);
                 Assert.Equal(700, Board._DO);
@@ -229,7 +229,7 @@ namespace Taipan.Tests
             {
                 Form1 f = p.StartGame(new Dice(20), 1);
                 Board._ShipsHealth = 60;
-                p.On<Repair>(r => Player.Type(r, "10", "btnFirst")).On<Repair>(r => Player.Click(r, "btnClose"));
+                p.On<Repair>(r => Player.Enter(r, "10", "btnFirst")).On<Repair>(r => Player.Click(r, "btnClose"));
                 Player.Click(f, "btnRepair");
                 Assert.True(p.Done);
                 Assert.Equal(70, Board._ShipsHealth);
@@ -402,6 +402,7 @@ namespace Taipan.Tests
                 Application.DoEvents();
                 Assert.True(f.IsDisposed);
                 Assert.Empty(p.Messages);
+                Assert.Equal(0, Board._Turn);
             }
         }
 

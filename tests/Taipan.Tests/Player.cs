@@ -103,7 +103,7 @@ namespace Taipan.Tests
             Field<Button>(f, button).PerformClick();
         }
 
-        public static void Type(Form f, string amount, string button)
+        public static void Enter(Form f, string amount, string button)
         {
             Field<TextBox>(f, "txtAmount").Text = amount;
             Click(f, button);
