@@ -24,16 +24,26 @@ namespace Taipan
 
         private void btnLoad_Click(object sender, EventArgs e)
         {
-            if (TaipanGameboard.LoadGame())
+            if (LoadSavedGame())
             {
                 this.DialogResult = DialogResult.Ignore;
                 this.Close();
             }
-            else
+        }
+
+        /// <summary>
+        /// Puts the saved game on the board, or says that there is none. Status loads through it
+        /// too.
+        /// </summary>
+        internal static bool LoadSavedGame()
+        {
+            if (TaipanGameboard.LoadGame())
             {
-                MessageWindow mw = new MessageWindow("There is no saved game, Taipan.");
-                mw.ShowDialog();
+                return true;
             }
+            MessageWindow mw = new MessageWindow("There is no saved game, Taipan.");
+            mw.ShowDialog();
+            return false;
         }
     }
 }

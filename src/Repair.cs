@@ -39,12 +39,13 @@ namespace Taipan
                 lblInfo.Text = String.Format("There are only {0} points to repair, Taipan.", 100 - b._ShipsHealth);
                 return;
             }
-            if (points * b.GetShipCostToFix() > b._CA)
+            int iCost = points * b.GetShipCostToFix();
+            if (iCost > b._CA)
             {
-                lblInfo.Text = String.Format("That costs ${0:N0}, and you have only ${1:N0}, Taipan.", points * b.GetShipCostToFix(), b._CA);
+                lblInfo.Text = String.Format("That costs ${0:N0}, and you have only ${1:N0}, Taipan.", iCost, b._CA);
                 return;
             }
-            b._CA -= points * b.GetShipCostToFix();
+            b._CA -= iCost;
             b._ShipsHealth += points;
             Done();
         }

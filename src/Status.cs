@@ -45,15 +45,10 @@ namespace Taipan
 
         private void btnLoad_Click(object sender, EventArgs e)
         {
-            if (TaipanGameboard.LoadGame())
+            if (GameInit.LoadSavedGame())
             {
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
-            }
-            else
-            {
-                MessageWindow mw = new MessageWindow("There is no saved game, Taipan.");
-                mw.ShowDialog();
             }
         }
     }
