@@ -87,7 +87,7 @@ namespace Taipan
                     lblInfo.Text = "You do not have enough cargo space for that.";
                     return;
                 }
-                if (_Cash > TaipanGameboard.Instance()._OK)
+                if (_Cash >= TaipanGameboard.Instance()._OK)
                 {
                     _Cash -= TaipanGameboard.Instance()._OK;
                     _OpiumBought++;
@@ -132,7 +132,7 @@ namespace Taipan
                     lblInfo.Text = "You do not have enough cargo space for that.";
                     return;
                 }
-                if (_Cash > TaipanGameboard.Instance()._SP)
+                if (_Cash >= TaipanGameboard.Instance()._SP)
                 {
                     _Cash -= TaipanGameboard.Instance()._SP;
                     _SilkBought++;
@@ -172,7 +172,7 @@ namespace Taipan
                     lblInfo.Text = "You do not have enough cargo space for that.";
                     return;
                 }
-                if (_Cash > TaipanGameboard.Instance()._AP)
+                if (_Cash >= TaipanGameboard.Instance()._AP)
                 {
                     _Cash -= TaipanGameboard.Instance()._AP;
                     _ArmsBought++;
@@ -212,7 +212,7 @@ namespace Taipan
                     lblInfo.Text = "You do not have enough cargo space for that.";
                     return;
                 }
-                if (_Cash > TaipanGameboard.Instance()._GP)
+                if (_Cash >= TaipanGameboard.Instance()._GP)
                 {
                     _Cash -= TaipanGameboard.Instance()._GP;
                     _GoodsBought++;

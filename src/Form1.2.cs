@@ -231,7 +231,7 @@ namespace Taipan
 			try
 			{
 				
-				System.Drawing.Bitmap finalbmp = new System.Drawing.Bitmap(342, 82, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+				System.Drawing.Bitmap finalbmp;
 				
 				if (_TravelEvents == 1)
 				{
@@ -278,6 +278,8 @@ namespace Taipan
 	            
 	            g.DrawImageUnscaledAndClipped(finalbmp, new System.Drawing.Rectangle(0, 0, 342, 82));
 				g.Dispose();
+				// The frame is on the panel now and is not kept.
+				finalbmp.Dispose();
 				
 				
 				// Frame 83 is reached in both directions.
@@ -565,13 +567,16 @@ namespace Taipan
 			BuyShip bs = new BuyShip();
 			if (bs.ShowDialog() == DialogResult.OK)
 			{
-				// The new sprite sheet comes from the ship type that BuyShip set.
+				// The new sprite sheet comes from the ship type that BuyShip set. The old ship's
+				// sprites are released.
+				this._ShipLeftBitmap.Dispose();
+				this._ShipRightBitmap.Dispose();
 				this._ShipLeftBitmap = this._ShipsBitmap[TaipanGameboard.Instance()._CurrentShipType].Clone(
 					new System.Drawing.Rectangle(0, 0, 71, 66), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 				this._ShipRightBitmap = this._ShipsBitmap[TaipanGameboard.Instance()._CurrentShipType].Clone(
 					new System.Drawing.Rectangle(71, 0, 71, 66), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 				
-				System.Drawing.Bitmap finalbmp = new System.Drawing.Bitmap(342, 82, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+				System.Drawing.Bitmap finalbmp;
 				
 				/// Save the original background for use later on
 				if (_WhichShoreline == 0)
@@ -607,6 +612,8 @@ namespace Taipan
 	            g.DrawImageUnscaledAndClipped(finalbmp, new System.Drawing.Rectangle(0, 0, 342, 82));
 				g.Dispose();
 				
+				// The strip it replaces is released.
+				panelSeaTravel.BackgroundImage.Dispose();
 				panelSeaTravel.BackgroundImage = finalbmp;
 				
 				btnBuyShip.Enabled = false;

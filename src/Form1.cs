@@ -81,6 +81,12 @@ namespace Taipan {
             lbMessages.Items.Clear();
             
             /// load the bitmaps for both directions
+            // The last game's sprites are released before they are replaced.
+            if (_ShipLeftBitmap != null)
+            {
+                _ShipLeftBitmap.Dispose();
+                _ShipRightBitmap.Dispose();
+            }
             _ShipLeftBitmap = _ShipsBitmap[0].Clone(
                 new System.Drawing.Rectangle(0, 0, 71, 66), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 
@@ -89,7 +95,7 @@ namespace Taipan {
             _ShipRightBitmap = _ShipsBitmap[0].Clone(
                 new System.Drawing.Rectangle(71, 0, 71, 66), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             
-            System.Drawing.Bitmap finalbmp = new System.Drawing.Bitmap(342, 82, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            System.Drawing.Bitmap finalbmp;
             
             /// Save the original background for use later on
             finalbmp = _SeaTravelBitmap.Clone(
@@ -110,6 +116,11 @@ namespace Taipan {
             g.DrawImageUnscaledAndClipped(finalbmp, new System.Drawing.Rectangle(0, 0, 342, 82));            
             g.Dispose();
             
+            // The strip it replaces is released.
+            if (panelSeaTravel.BackgroundImage != null)
+            {
+                panelSeaTravel.BackgroundImage.Dispose();
+            }
             panelSeaTravel.BackgroundImage = finalbmp;
             
             /// Reset the city lights
@@ -527,13 +538,13 @@ namespace Taipan {
             }
             
             /// yu lau penance
-            if (_RandomNumberGenerator.Next(1, 50) > 45 || bProc)
+            if ((_RandomNumberGenerator.Next(1, 50) > 45 || bProc) && TaipanGameboard.Instance()._CA + TaipanGameboard.Instance()._BA > 0)
             {
                 int iPen;
                 
                 // The ceiling is 60% of _CA + _BA, raised to 50 and then held to the total. The
                 // ask is drawn below that ceiling, so a total of $10,000 gives an ask of 1 to
-                // 5,999.
+                // 5,999. With no money in cash and bank together there is nothing to ask.
                 iPen = (int)((TaipanGameboard.Instance()._CA+TaipanGameboard.Instance()._BA)*0.6);
                 if (iPen < 50)
                 {
@@ -575,8 +586,9 @@ namespace Taipan {
             {
                 TaipanGameboard.Instance().PlaySoundEffect(SND_SLAP);
                 int iPen;
-                // With $1,000 cash, up to $399 is taken. Under $5 cash, nothing is taken.
-                iPen = _RandomNumberGenerator.Next((int)(TaipanGameboard.Instance()._CA*0.4));
+                // With $1,000 cash, up to $399 is taken. Under $5 cash, or cash below zero,
+                // nothing is taken.
+                iPen = _RandomNumberGenerator.Next((int)(Math.Max(TaipanGameboard.Instance()._CA, 0)*0.4));
                 
                 MessageWindow welcome = new MessageWindow(string.Format("We have been mugged by a band of Yu Lau's thugs. They took ${0:N0}. Perhaps you should pay for his protection?", iPen));
                 TaipanGameboard.Instance()._CA -= iPen;
@@ -714,7 +726,7 @@ namespace Taipan {
                     {
                         p1_4 = _RandomNumberGenerator.Next(0, 6);
                     }
-                    p1_1 = _RandomNumberGenerator.Next(0, 3);
+                    p1_1 = _RandomNumberGenerator.Next(0, 4);
                     p1_2 =0;
                     
                     switch (p1_1)

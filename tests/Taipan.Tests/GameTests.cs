@@ -91,7 +91,8 @@ namespace Taipan.Tests
         {
             using (Player p = new Player())
             {
-                Form1 f = p.StartGame(new Dice(20), 1);
+                Dice dice = new Dice(20);
+                Form1 f = p.StartGame(dice, 1);
                 Board._BA = 2900;
                 Board._DO = 2100;
                 Board._LenderVisitCounter = 10;
@@ -100,6 +101,17 @@ namespace Taipan.Tests
                 Assert.Equal(2200, Board._DO);
                 Assert.Contains("Mi Lau sends word that he is expecting payment on your $2,200 debt", p.Messages);
                 Assert.Equal("$3,000", Label(f, "lblBankMoney"));
+
+                // Penance and mugging both roll, with a passenger's retribution leaving cash below
+                // zero and the bank empty: Yu Lau asks nothing and the thugs take nothing.
+                dice.High = true;
+                Board._CA = -50;
+                Board._BA = 0;
+                Player.Sail(f, 122, 135);
+                Assert.Equal(2, Board._CurrentCity);
+                Assert.Equal(-50, Board._CA);
+                Assert.Contains("We have been mugged by a band of Yu Lau's thugs. They took $0. Perhaps you should pay for his protection?", p.Messages);
+                Assert.DoesNotContain(p.Messages, m => m.StartsWith("Yu Lau has heard"));
                 f.Close();
             }
         }

@@ -144,12 +144,14 @@ namespace Taipan.Tests
     }
 
     /// <summary>
-    /// Form1's dice, fixed: Next(max) gives Roll (held below max), Next(min, max) gives min. Roll
-    /// 20 sails calm and offers a cannon and a ship, 12 meets pirates, 5 a storm.
+    /// Form1's dice, fixed: Next(max) gives Roll (held below max), Next(min, max) gives min, or
+    /// max - 1 when High. Roll 20 sails calm and offers a cannon and a ship, 12 meets pirates, 5 a
+    /// storm. Bounds that Random refuses throw as Random does.
     /// </summary>
     class Dice : Random
     {
         public int Roll;
+        public bool High;
 
         public Dice(int roll)
         {
@@ -158,12 +160,20 @@ namespace Taipan.Tests
 
         public override int Next(int maxValue)
         {
-            return Math.Min(Roll, maxValue - 1);
+            if (maxValue < 0)
+            {
+                throw new ArgumentOutOfRangeException("maxValue");
+            }
+            return Math.Max(0, Math.Min(Roll, maxValue - 1));
         }
 
         public override int Next(int minValue, int maxValue)
         {
-            return minValue;
+            if (minValue > maxValue)
+            {
+                throw new ArgumentOutOfRangeException("minValue");
+            }
+            return High ? Math.Max(minValue, maxValue - 1) : minValue;
         }
     }
 }
