@@ -442,7 +442,7 @@ namespace Taipan
 		}
 		
 		
-		void button1_Click(object sender, System.EventArgs e)
+		void btnStatus_Click(object sender, System.EventArgs e)
 		{
 			// abort if sailing
 			if (_IsSailing)
@@ -636,7 +636,7 @@ namespace Taipan
 			timerStormSound.Stop();
 		}
 		
-		void button2_Click(object sender, EventArgs e)
+		void btnExit_Click(object sender, EventArgs e)
 		{
 			// An unregistered copy closes without the save prompt.
 			if(!LocalEnvironment.Instance().IsRegistered)
@@ -654,7 +654,7 @@ namespace Taipan
 			Close();
 		}
 		
-		void button3_Click(object sender, EventArgs e)
+		void btnMinimize_Click(object sender, EventArgs e)
 		{
 			this.WindowState = FormWindowState.Minimized;
 		}

@@ -931,15 +931,15 @@ namespace Taipan {
         
         private System.Windows.Forms.Timer timerSeaTravel;
         
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnStatus;
         
         private System.Windows.Forms.ListBox lbMessages;
         
         private System.Windows.Forms.Timer timerStormSound;
         
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnExit;
         
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button btnMinimize;
         
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -984,11 +984,11 @@ namespace Taipan {
             this.lblCityName = new System.Windows.Forms.Label();
             this.panelSeaTravel = new System.Windows.Forms.Panel();
             this.timerSeaTravel = new System.Windows.Forms.Timer(this.components);
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnStatus = new System.Windows.Forms.Button();
             this.lbMessages = new System.Windows.Forms.ListBox();
             this.timerStormSound = new System.Windows.Forms.Timer(this.components);
-            this.button2 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btnExit = new System.Windows.Forms.Button();
+            this.btnMinimize = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.pbShanghaiLight)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbNagasakiLight)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbHongKongLight)).BeginInit();
@@ -1443,23 +1443,23 @@ namespace Taipan {
             this.timerSeaTravel.Interval = 25;
             this.timerSeaTravel.Tick += new System.EventHandler(this.OnSeaTravelTimerClick);
             // 
-            // button1
+            // btnStatus
             // 
-            this.button1.AutoSize = true;
-            this.button1.BackColor = System.Drawing.Color.Transparent;
-            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button1.FlatAppearance.BorderSize = 0;
-            this.button1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.button1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Image = global::Taipan.Properties.Resources.btnStatus;
-            this.button1.Location = new System.Drawing.Point(338, 431);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(141, 52);
-            this.button1.TabIndex = 39;
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnStatus.AutoSize = true;
+            this.btnStatus.BackColor = System.Drawing.Color.Transparent;
+            this.btnStatus.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btnStatus.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnStatus.FlatAppearance.BorderSize = 0;
+            this.btnStatus.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.btnStatus.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnStatus.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnStatus.Image = global::Taipan.Properties.Resources.btnStatus;
+            this.btnStatus.Location = new System.Drawing.Point(338, 431);
+            this.btnStatus.Name = "btnStatus";
+            this.btnStatus.Size = new System.Drawing.Size(141, 52);
+            this.btnStatus.TabIndex = 39;
+            this.btnStatus.UseVisualStyleBackColor = false;
+            this.btnStatus.Click += new System.EventHandler(this.btnStatus_Click);
             // 
             // lbMessages
             // 
@@ -1477,41 +1477,41 @@ namespace Taipan {
             this.timerStormSound.Interval = 2000;
             this.timerStormSound.Tick += new System.EventHandler(this.OnStormTimerClicked);
             // 
-            // button2
+            // btnExit
             // 
-            this.button2.AutoSize = true;
-            this.button2.BackColor = System.Drawing.Color.Transparent;
-            this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.button2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button2.FlatAppearance.BorderSize = 0;
-            this.button2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.button2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button2.Image = global::Taipan.Properties.Resources.exitbtn;
-            this.button2.Location = new System.Drawing.Point(651, -1);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(37, 34);
-            this.button2.TabIndex = 41;
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnExit.AutoSize = true;
+            this.btnExit.BackColor = System.Drawing.Color.Transparent;
+            this.btnExit.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btnExit.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnExit.FlatAppearance.BorderSize = 0;
+            this.btnExit.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.btnExit.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnExit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnExit.Image = global::Taipan.Properties.Resources.exitbtn;
+            this.btnExit.Location = new System.Drawing.Point(651, -1);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(37, 34);
+            this.btnExit.TabIndex = 41;
+            this.btnExit.UseVisualStyleBackColor = false;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
-            // button3
+            // btnMinimize
             // 
-            this.button3.AutoSize = true;
-            this.button3.BackColor = System.Drawing.Color.Transparent;
-            this.button3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.button3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button3.FlatAppearance.BorderSize = 0;
-            this.button3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.button3.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button3.Image = global::Taipan.Properties.Resources.minimizebtn;
-            this.button3.Location = new System.Drawing.Point(620, -1);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(37, 34);
-            this.button3.TabIndex = 42;
-            this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnMinimize.AutoSize = true;
+            this.btnMinimize.BackColor = System.Drawing.Color.Transparent;
+            this.btnMinimize.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btnMinimize.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnMinimize.FlatAppearance.BorderSize = 0;
+            this.btnMinimize.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.btnMinimize.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnMinimize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnMinimize.Image = global::Taipan.Properties.Resources.minimizebtn;
+            this.btnMinimize.Location = new System.Drawing.Point(620, -1);
+            this.btnMinimize.Name = "btnMinimize";
+            this.btnMinimize.Size = new System.Drawing.Size(37, 34);
+            this.btnMinimize.TabIndex = 42;
+            this.btnMinimize.UseVisualStyleBackColor = false;
+            this.btnMinimize.Click += new System.EventHandler(this.btnMinimize_Click);
             // 
             // Form1
             // 
@@ -1522,10 +1522,10 @@ namespace Taipan {
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.ClientSize = new System.Drawing.Size(686, 574);
             this.ControlBox = false;
-            this.Controls.Add(this.button3);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnMinimize);
+            this.Controls.Add(this.btnExit);
             this.Controls.Add(this.lbMessages);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnStatus);
             this.Controls.Add(this.panelSeaTravel);
             this.Controls.Add(this.lblCityName);
             this.Controls.Add(this.pbBataviaLight);

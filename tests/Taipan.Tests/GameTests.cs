@@ -280,7 +280,7 @@ namespace Taipan.Tests
                 Board._DO = 50;
                 string report = null;
                 p.On<Status>(s => { report = Label(s, "lblReport"); Player.Click(s, "btnClose"); });
-                Player.Click(f, "button1");
+                Player.Click(f, "btnStatus");
                 Assert.Contains("Feb 1860, Hong Kong", report);
                 Assert.Contains("Ship: Junk, health 100 of 100, cannons 0 of 5", report);
                 Assert.Contains("Free cargo space: 60", report);
@@ -298,11 +298,11 @@ namespace Taipan.Tests
                 Form1 f = p.StartGame(new Dice(20), 1);
                 Board._AC = 4;
                 p.On<Status>(s => Player.Click(s, "btnWithdraw")).On<Status>(s => Player.Click(s, "btnClose"));
-                Player.Click(f, "button1");
+                Player.Click(f, "btnStatus");
                 Player.Sail(f, 171, 68);
                 Assert.Equal(1, Board._CurrentCity);
                 p.On<Status>(s => Player.Click(s, "btnLoad"));
-                Player.Click(f, "button1");
+                Player.Click(f, "btnStatus");
                 Assert.True(p.Done);
                 Assert.Contains("Your game has been saved, Taipan.", p.Messages);
                 Assert.Equal(2, Board._CurrentCity);
@@ -395,10 +395,10 @@ namespace Taipan.Tests
             using (Player p = new Player())
             {
                 Form1 f = p.StartGame(new Dice(20), 1);
-                Player.Click(f, "button3");
+                Player.Click(f, "btnMinimize");
                 Assert.Equal(FormWindowState.Minimized, f.WindowState);
                 f.WindowState = FormWindowState.Normal;
-                Player.Click(f, "button2");
+                Player.Click(f, "btnExit");
                 Assert.True(f.IsDisposed);
                 Assert.DoesNotContain("Do you want to save your game before exiting?", p.Messages);
             }
