@@ -649,7 +649,7 @@ namespace Taipan
 			if (ynb.ShowDialog() == DialogResult.OK)
 			{
 				Status stat = new Status();
-				stat.btnWithdraw_Click(this, null);
+				stat.btnSave_Click(this, null);
 			}
 			Close();
 		}

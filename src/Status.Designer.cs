@@ -29,7 +29,7 @@ namespace Taipan
         private void InitializeComponent()
         {
             this.lblReport = new System.Windows.Forms.Label();
-            this.btnWithdraw = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
             this.btnLoad = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -42,15 +42,15 @@ namespace Taipan
             this.lblReport.Size = new System.Drawing.Size(400, 250);
             this.lblReport.TabIndex = 0;
             // 
-            // btnWithdraw
+            // btnSave
             // 
-            this.btnWithdraw.Location = new System.Drawing.Point(175, 272);
-            this.btnWithdraw.Name = "btnWithdraw";
-            this.btnWithdraw.Size = new System.Drawing.Size(75, 25);
-            this.btnWithdraw.TabIndex = 1;
-            this.btnWithdraw.Text = "Save";
-            this.btnWithdraw.UseVisualStyleBackColor = true;
-            this.btnWithdraw.Click += new System.EventHandler(this.btnWithdraw_Click);
+            this.btnSave.Location = new System.Drawing.Point(175, 272);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(75, 25);
+            this.btnSave.TabIndex = 1;
+            this.btnSave.Text = "Save";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnLoad
             // 
@@ -82,7 +82,7 @@ namespace Taipan
             this.ControlBox = false;
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnLoad);
-            this.Controls.Add(this.btnWithdraw);
+            this.Controls.Add(this.btnSave);
             this.Controls.Add(this.lblReport);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "Status";
@@ -95,7 +95,7 @@ namespace Taipan
         #endregion
 
         private System.Windows.Forms.Label lblReport;
-        private System.Windows.Forms.Button btnWithdraw;
+        private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnLoad;
         private System.Windows.Forms.Button btnClose;
     }

@@ -36,7 +36,7 @@ namespace Taipan
         /// <summary>
         /// Save. Form1 calls it on a Status it never shows, with null arguments.
         /// </summary>
-        public void btnWithdraw_Click(object sender, EventArgs e)
+        public void btnSave_Click(object sender, EventArgs e)
         {
             TaipanGameboard.Instance().SaveGame();
             MessageWindow mw = new MessageWindow("Your game has been saved, Taipan.");

@@ -297,7 +297,7 @@ namespace Taipan.Tests
             {
                 Form1 f = p.StartGame(new Dice(20), 1);
                 Board._AC = 4;
-                p.On<Status>(s => Player.Click(s, "btnWithdraw")).On<Status>(s => Player.Click(s, "btnClose"));
+                p.On<Status>(s => Player.Click(s, "btnSave")).On<Status>(s => Player.Click(s, "btnClose"));
                 Player.Click(f, "btnStatus");
                 Player.Sail(f, 171, 68);
                 Assert.Equal(1, Board._CurrentCity);
