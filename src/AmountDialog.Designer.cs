@@ -29,7 +29,7 @@ namespace Taipan
         private void InitializeComponent()
         {
             this.lblFigures = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblAmount = new System.Windows.Forms.Label();
             this.txtAmount = new System.Windows.Forms.TextBox();
             this.btnFirst = new System.Windows.Forms.Button();
             this.btnSecond = new System.Windows.Forms.Button();
@@ -45,13 +45,13 @@ namespace Taipan
             this.lblFigures.Size = new System.Drawing.Size(300, 40);
             this.lblFigures.TabIndex = 0;
             // 
-            // label1
+            // lblAmount
             // 
-            this.label1.Location = new System.Drawing.Point(12, 65);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(60, 20);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Amount:";
+            this.lblAmount.Location = new System.Drawing.Point(12, 65);
+            this.lblAmount.Name = "lblAmount";
+            this.lblAmount.Size = new System.Drawing.Size(60, 20);
+            this.lblAmount.TabIndex = 1;
+            this.lblAmount.Text = "Amount:";
             // 
             // txtAmount
             // 
@@ -109,7 +109,7 @@ namespace Taipan
             this.Controls.Add(this.btnSecond);
             this.Controls.Add(this.btnFirst);
             this.Controls.Add(this.txtAmount);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblAmount);
             this.Controls.Add(this.lblFigures);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "AmountDialog";
@@ -122,7 +122,7 @@ namespace Taipan
         #endregion
 
         protected System.Windows.Forms.Label lblFigures;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblAmount;
         protected System.Windows.Forms.TextBox txtAmount;
         protected System.Windows.Forms.Button btnFirst;
         protected System.Windows.Forms.Button btnSecond;

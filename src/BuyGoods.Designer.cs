@@ -34,8 +34,8 @@ namespace Taipan
             this.lblPriceAtArms = new System.Windows.Forms.Label();
             this.lblPriceAtSilk = new System.Windows.Forms.Label();
             this.lblPriceAtOpium = new System.Windows.Forms.Label();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.pbScroll = new System.Windows.Forms.PictureBox();
+            this.lblSpace = new System.Windows.Forms.Label();
             this.btnRemoveOpium = new System.Windows.Forms.Button();
             this.btnRemoveSilk = new System.Windows.Forms.Button();
             this.btnRemoveArms = new System.Windows.Forms.Button();
@@ -47,13 +47,13 @@ namespace Taipan
             this.btnBuy = new System.Windows.Forms.Button();
             this.btnExit = new System.Windows.Forms.Button();
             this.lblOpiumBought = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblCartHeading = new System.Windows.Forms.Label();
             this.lblSilkBought = new System.Windows.Forms.Label();
             this.lblArmsBought = new System.Windows.Forms.Label();
             this.lblGoodsBought = new System.Windows.Forms.Label();
             this.lblCash = new System.Windows.Forms.Label();
             this.lblInfo = new System.Windows.Forms.Label();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbScroll)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCityName
@@ -111,25 +111,25 @@ namespace Taipan
             this.lblPriceAtOpium.TabIndex = 37;
             this.lblPriceAtOpium.Text = "$0";
             // 
-            // pictureBox1
+            // pbScroll
             // 
-            this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox1.Image = global::Taipan.Properties.Resources.buysellscroll;
-            this.pictureBox1.Location = new System.Drawing.Point(15, 24);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(166, 199);
-            this.pictureBox1.TabIndex = 0;
-            this.pictureBox1.TabStop = false;
+            this.pbScroll.BackColor = System.Drawing.Color.Transparent;
+            this.pbScroll.Image = global::Taipan.Properties.Resources.buysellscroll;
+            this.pbScroll.Location = new System.Drawing.Point(15, 24);
+            this.pbScroll.Name = "pbScroll";
+            this.pbScroll.Size = new System.Drawing.Size(166, 199);
+            this.pbScroll.TabIndex = 0;
+            this.pbScroll.TabStop = false;
             // 
-            // label1
+            // lblSpace
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(12, 8);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(103, 13);
-            this.label1.TabIndex = 45;
-            this.label1.Text = "Available Space:";
+            this.lblSpace.AutoSize = true;
+            this.lblSpace.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSpace.Location = new System.Drawing.Point(12, 8);
+            this.lblSpace.Name = "lblSpace";
+            this.lblSpace.Size = new System.Drawing.Size(103, 13);
+            this.lblSpace.TabIndex = 45;
+            this.lblSpace.Text = "Available Space:";
             // 
             // btnRemoveOpium
             // 
@@ -264,15 +264,15 @@ namespace Taipan
             this.lblOpiumBought.TabIndex = 56;
             this.lblOpiumBought.Text = "0";
             // 
-            // label2
+            // lblCartHeading
             // 
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(187, 79);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(84, 15);
-            this.label2.TabIndex = 57;
-            this.label2.Text = "In Cart:";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblCartHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCartHeading.Location = new System.Drawing.Point(187, 79);
+            this.lblCartHeading.Name = "lblCartHeading";
+            this.lblCartHeading.Size = new System.Drawing.Size(84, 15);
+            this.lblCartHeading.TabIndex = 57;
+            this.lblCartHeading.Text = "In Cart:";
+            this.lblCartHeading.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lblSilkBought
             // 
@@ -335,7 +335,7 @@ namespace Taipan
             this.Controls.Add(this.lblGoodsBought);
             this.Controls.Add(this.lblArmsBought);
             this.Controls.Add(this.lblSilkBought);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lblCartHeading);
             this.Controls.Add(this.lblOpiumBought);
             this.Controls.Add(this.btnExit);
             this.Controls.Add(this.btnBuy);
@@ -347,19 +347,19 @@ namespace Taipan
             this.Controls.Add(this.btnRemoveArms);
             this.Controls.Add(this.btnRemoveSilk);
             this.Controls.Add(this.btnRemoveOpium);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblSpace);
             this.Controls.Add(this.lblCityName);
             this.Controls.Add(this.lblPriceAtGoods);
             this.Controls.Add(this.lblPriceAtArms);
             this.Controls.Add(this.lblPriceAtSilk);
             this.Controls.Add(this.lblPriceAtOpium);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pbScroll);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Name = "BuyGoods";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Buy Goods";
             this.Load += new System.EventHandler(this.OnLoad);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbScroll)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -367,13 +367,13 @@ namespace Taipan
 
         #endregion
 
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pbScroll;
         private System.Windows.Forms.Label lblCityName;
         private System.Windows.Forms.Label lblPriceAtGoods;
         private System.Windows.Forms.Label lblPriceAtArms;
         private System.Windows.Forms.Label lblPriceAtSilk;
         private System.Windows.Forms.Label lblPriceAtOpium;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblSpace;
         private System.Windows.Forms.Button btnRemoveOpium;
         private System.Windows.Forms.Button btnRemoveSilk;
         private System.Windows.Forms.Button btnRemoveArms;
@@ -385,7 +385,7 @@ namespace Taipan
         private System.Windows.Forms.Button btnBuy;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Label lblOpiumBought;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblCartHeading;
         private System.Windows.Forms.Label lblSilkBought;
         private System.Windows.Forms.Label lblArmsBought;
         private System.Windows.Forms.Label lblGoodsBought;

@@ -36,7 +36,7 @@ namespace Taipan
         private void OnLoad(object sender, EventArgs e)
         {
             lblInfo.Text = "Select the items to purchase by using the buttons below.";
-            label1.Text = "Available Space: " + _ShipsHold.ToString();
+            lblSpace.Text = "Available Space: " + _ShipsHold.ToString();
             lblPriceAtOpium.Text = "$" + TaipanGameboard.Instance()._OK.ToString();
             lblPriceAtSilk.Text = "$" + TaipanGameboard.Instance()._SP.ToString();
             lblPriceAtArms.Text = "$" + TaipanGameboard.Instance()._AP.ToString();
@@ -45,7 +45,7 @@ namespace Taipan
             {
                 this.Text = "Sell Goods";
                 btnBuy.Image = Taipan.Properties.Resources.btnSmallSell;
-                label2.Text = "Amt to sell:";
+                lblCartHeading.Text = "Amt to sell:";
                 // From here on in sell mode, _Cash holds the running sale total, not the player's
                 // cash. btnBuy_Click relies on this when it adds _Cash to the board's cash.
                 _Cash = 0; 
@@ -59,7 +59,7 @@ namespace Taipan
         /// </summary>
         private void UpdateCart()
         {
-            label1.Text = "Available Space: " + _ShipsHold.ToString();
+            lblSpace.Text = "Available Space: " + _ShipsHold.ToString();
             lblCash.Text = "$" +  _Cash.ToString();
             lblOpiumBought.Text = _OpiumBought.ToString();
             lblSilkBought.Text = _SilkBought.ToString();

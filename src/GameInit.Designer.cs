@@ -29,9 +29,9 @@ namespace Taipan
         private void InitializeComponent()
         {
             this.lblWelcome = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblDifficulty = new System.Windows.Forms.Label();
             this.nudDifficulty = new System.Windows.Forms.NumericUpDown();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblYears = new System.Windows.Forms.Label();
             this.nudYears = new System.Windows.Forms.NumericUpDown();
             this.btnStart = new System.Windows.Forms.Button();
             this.btnLoad = new System.Windows.Forms.Button();
@@ -49,13 +49,13 @@ namespace Taipan
             this.lblWelcome.TabIndex = 0;
             this.lblWelcome.Text = "Welcome, Taipan. Choose your game, or load the one you saved.";
             // 
-            // label1
+            // lblDifficulty
             // 
-            this.label1.Location = new System.Drawing.Point(12, 64);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(180, 20);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Difficulty (1 to 3):";
+            this.lblDifficulty.Location = new System.Drawing.Point(12, 64);
+            this.lblDifficulty.Name = "lblDifficulty";
+            this.lblDifficulty.Size = new System.Drawing.Size(180, 20);
+            this.lblDifficulty.TabIndex = 1;
+            this.lblDifficulty.Text = "Difficulty (1 to 3):";
             // 
             // nudDifficulty
             // 
@@ -67,13 +67,13 @@ namespace Taipan
             this.nudDifficulty.TabIndex = 2;
             this.nudDifficulty.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
-            // label2
+            // lblYears
             // 
-            this.label2.Location = new System.Drawing.Point(12, 94);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(180, 20);
-            this.label2.TabIndex = 3;
-            this.label2.Text = "Years of your career:";
+            this.lblYears.Location = new System.Drawing.Point(12, 94);
+            this.lblYears.Name = "lblYears";
+            this.lblYears.Size = new System.Drawing.Size(180, 20);
+            this.lblYears.TabIndex = 3;
+            this.lblYears.Text = "Years of your career:";
             // 
             // nudYears
             // 
@@ -127,9 +127,9 @@ namespace Taipan
             this.Controls.Add(this.btnLoad);
             this.Controls.Add(this.btnStart);
             this.Controls.Add(this.nudYears);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lblYears);
             this.Controls.Add(this.nudDifficulty);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblDifficulty);
             this.Controls.Add(this.lblWelcome);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "GameInit";
@@ -144,9 +144,9 @@ namespace Taipan
         #endregion
 
         private System.Windows.Forms.Label lblWelcome;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblDifficulty;
         private System.Windows.Forms.NumericUpDown nudDifficulty;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblYears;
         private System.Windows.Forms.NumericUpDown nudYears;
         private System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.Button btnLoad;

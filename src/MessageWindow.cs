@@ -19,7 +19,7 @@ namespace Taipan
         /// </summary>
         public void SetPictureBeatup()
         {
-            pictureBox1.Image = Taipan.Properties.Resources.messagebeatup;
+            pbPicture.Image = Taipan.Properties.Resources.messagebeatup;
         }
     }
 }
