@@ -41,7 +41,7 @@ namespace Taipan
                 int iSunk = 0;
                 for (int i = 0; i < TaipanGameboard.Instance()._GN && _Pirates > 0; i++)
                 {
-                    TaipanGameboard.Instance().PlaySoundEffect(1);
+                    TaipanGameboard.Instance().PlaySoundEffect(Form1.SND_OUR_FIRE);
                     if (_RandomNumberGenerator.Next(3) == 0)
                     {
                         _Pirates--;
@@ -87,7 +87,7 @@ namespace Taipan
             int iDamage = 0;
             for (int i = 0; i < _Pirates; i++)
             {
-                TaipanGameboard.Instance().PlaySoundEffect(2);
+                TaipanGameboard.Instance().PlaySoundEffect(Form1.SND_ENEMY_FIRE);
                 iDamage += _RandomNumberGenerator.Next(1, 6);
             }
             TaipanGameboard.Instance()._ShipsHealth -= iDamage;

@@ -219,8 +219,7 @@ namespace Taipan
 			}
 			timerStormSound.Start();
 			timerSeaTravel.Start();
-			// 5 is SND_TRAVEL. The 3 and 4 used below are SND_DANGER and SND_STORM.
-			TaipanGameboard.Instance().PlaySoundEffect(5);
+			TaipanGameboard.Instance().PlaySoundEffect(SND_TRAVEL);
 			this.Cursor = Cursors.WaitCursor;
 		}
 		
@@ -286,7 +285,7 @@ namespace Taipan
 				if (_TravelEvents == 2 && iSeaTravelFrame == 83 )
 			    {
 			    	/// Lost to Pirates
-			    	TaipanGameboard.Instance().PlaySoundEffect(3);
+			    	TaipanGameboard.Instance().PlaySoundEffect(SND_DANGER);
                     // The timer is stopped while the fight dialog is modal and restarted after it.
                     timerSeaTravel.Stop();
 
@@ -631,7 +630,7 @@ namespace Taipan
 		{
 			if (_TravelEvents == 1)
 			{
-				TaipanGameboard.Instance().PlaySoundEffect(4);
+				TaipanGameboard.Instance().PlaySoundEffect(SND_STORM);
 			}
 			timerStormSound.Stop();
 		}

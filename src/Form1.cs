@@ -31,8 +31,8 @@ namespace Taipan {
             GameStart();
         }
         
-        private const int SND_OUR_FIRE=1;
-        private const int SND_ENEMY_FIRE=2;
+        internal const int SND_OUR_FIRE=1;
+        internal const int SND_ENEMY_FIRE=2;
         private const int SND_DANGER=3;
         private const int SND_STORM=4;
         private const int SND_TRAVEL=5;
