@@ -188,14 +188,14 @@ namespace Taipan
 			if (_SelectedCity >= 0)
 			{
 				_TravelEvents = 0;
-				// p5 is 0 to 29. Values 0 to 9 bring a storm (1 in 3), 10 to 15 bring pirates (1
+				// iTravelRoll is 0 to 29. Values 0 to 9 bring a storm (1 in 3), 10 to 15 bring pirates (1
 				// in 5), and the rest give a calm passage.
-				int p5 = this._RandomNumberGenerator.Next(30);
-				if (p5 < 10)
+				int iTravelRoll = this._RandomNumberGenerator.Next(30);
+				if (iTravelRoll < 10)
 				{
 					_TravelEvents = 1; // storm
 				}
-				else if (p5 < 16)
+				else if (iTravelRoll < 16)
 				{
 					_TravelEvents = 2; // pirates
 				}
@@ -334,21 +334,21 @@ namespace Taipan
 						_WhichShoreline = 1;
 					}
 	            								
-					int city3 = _SelectedCity;
+					int iStormCity = _SelectedCity;
 					if (_TravelEvents == 1)
 					{
 						// A storm lands the ship at a random port from 0 to 5 other than the one
 						// chosen.
-						while (_SelectedCity == city3)
+						while (_SelectedCity == iStormCity)
 						{
-							city3 = _RandomNumberGenerator.Next(0, 6);
+							iStormCity = _RandomNumberGenerator.Next(0, 6);
 						}
                         
 						WriteToScreen("A storm has altered our course!");
-						TaipanGameboard.Instance()._CurrentCity = city3;
-						MessageWindow storm = new MessageWindow("Taipan, the storm has thrown us off course. We have landed in " + TaipanGameboard.Instance().GetCityName(city3));
+						TaipanGameboard.Instance()._CurrentCity = iStormCity;
+						MessageWindow storm = new MessageWindow("Taipan, the storm has thrown us off course. We have landed in " + TaipanGameboard.Instance().GetCityName(iStormCity));
 						storm.ShowDialog();
-						_SelectedCity = city3;
+						_SelectedCity = iStormCity;
 					}
 				else
 				{

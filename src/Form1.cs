@@ -247,36 +247,36 @@ namespace Taipan {
             int iFinalFee;
             // CheckQuest returns 99 for a delivery and -2 for a lapsed quest. Any other value
             // changes nothing here.
-            int iT2 = TaipanGameboard.Instance().CheckQuest();
+            int iQuestResult = TaipanGameboard.Instance().CheckQuest();
                         
-            if (iT2 == 99)
+            if (iQuestResult == 99)
             {
                 /// deliver the product
-                int sp=0;
+                int iUnits=0;
                 // Product numbers match the price chosen in CheckForEvent: 0 is _GC, 1 is _AC, 2
                 // is _SC, 3 is _OC. The whole hold of that product is sold and zeroed, so holding
                 // 0 units pays $0.
                 switch (TaipanGameboard.Instance().GetQuestProductNumber())
                 {
                     case 0:
-                        sp = TaipanGameboard.Instance()._GC;
+                        iUnits = TaipanGameboard.Instance()._GC;
                         TaipanGameboard.Instance()._GC = 0;
                         break;
                     case 1:
-                        sp = TaipanGameboard.Instance()._AC;
+                        iUnits = TaipanGameboard.Instance()._AC;
                         TaipanGameboard.Instance()._AC = 0;
                         break;
                     case 2:
-                        sp = TaipanGameboard.Instance()._SC;
+                        iUnits = TaipanGameboard.Instance()._SC;
                         TaipanGameboard.Instance()._SC = 0;
                         break;
                     case 3:
-                        sp = TaipanGameboard.Instance()._OC;
+                        iUnits = TaipanGameboard.Instance()._OC;
                         TaipanGameboard.Instance()._OC = 0;
                         break;
                 }
                 // For example, $120 per unit and 50 units give $6,000.
-                iFinalFee = TaipanGameboard.Instance().GetQuestPayAmount() * sp;
+                iFinalFee = TaipanGameboard.Instance().GetQuestPayAmount() * iUnits;
                 
                 WriteToScreen("You delivered " + TaipanGameboard.Instance().GetQuestProduct() + 
                     " to " + TaipanGameboard.Instance().GetQuestDestCity() + " for $" + 
@@ -293,7 +293,7 @@ namespace Taipan {
                 MessageWindow quest = new MessageWindow(string.Format( sWKDFMessage,TaipanGameboard.Instance().GetQuestProduct()  ,  TaipanGameboard.Instance().GetQuestDestCity() , iFinalFee, iFee));
                 quest.ShowDialog();
             }
-            else if (iT2 == -2)
+            else if (iQuestResult == -2)
             {
                 // Quest has failed because prices dropped
                 MessageWindow quest2 = new MessageWindow(string.Format("Sorry Taipan, {0} is no longer in high demand at {1}.", TaipanGameboard.Instance().GetQuestProduct(), TaipanGameboard.Instance().GetQuestDestCity()));
@@ -492,7 +492,7 @@ namespace Taipan {
         /// </summary>
         private int CheckForEvent()
         {
-            bool bProc = false;
+            bool bConfiscated = false;
             
             /// end of game code v
             if (TaipanGameboard.Instance()._Turn > iMaxTurns)
@@ -526,7 +526,7 @@ namespace Taipan {
             if (_RandomNumberGenerator.Next(1, 10) > (8-TaipanGameboard.Instance()._DL) && TaipanGameboard.Instance()._OC > 0 && !TaipanGameboard.Instance()._IsProtected)
             {
                 // Forces the penance offer below right after a confiscation.
-                bProc = true;
+                bConfiscated = true;
                 TaipanGameboard.Instance().PlaySoundEffect(SND_SLAP);
                 WriteToScreen("Taipan! Our Opium shipment was confiscated. We lost " + TaipanGameboard.Instance()._OC.ToString() + " units.");
                 TaipanGameboard.Instance()._OC = 0;
@@ -538,7 +538,7 @@ namespace Taipan {
             }
             
             /// yu lau penance
-            if ((_RandomNumberGenerator.Next(1, 50) > 45 || bProc) && TaipanGameboard.Instance()._CA + TaipanGameboard.Instance()._BA > 0)
+            if ((_RandomNumberGenerator.Next(1, 50) > 45 || bConfiscated) && TaipanGameboard.Instance()._CA + TaipanGameboard.Instance()._BA > 0)
             {
                 int iPen;
                 
@@ -597,15 +597,15 @@ namespace Taipan {
             }
             
             
-            // p1 runs from 1 to 30 - 3 * _DL, so with _DL 1 it is 1 to 27. Rolls above 14 fire
+            // iEvent runs from 1 to 30 - 3 * _DL, so with _DL 1 it is 1 to 27. Rolls above 14 fire
             // nothing, so a higher _DL makes events likelier. _DL must stay at 10 or below for
             // Next to accept these bounds.
-            int p1 = _RandomNumberGenerator.Next(1,31 - (TaipanGameboard.Instance()._DL*3));
-            int p1_4;
-            int p1_1;
-            int p1_2;
+            int iEvent = _RandomNumberGenerator.Next(1,31 - (TaipanGameboard.Instance()._DL*3));
+            int iQuestCity;
+            int iQuestProduct;
+            int iQuestPay;
             
-            switch(p1)
+            switch(iEvent)
             {
                 case 1:
                     // Next(3, 5) gives 3 or 4, so the price triples or quadruples.
@@ -711,48 +711,48 @@ namespace Taipan {
                     // 2, and all of 10 to 14 from 3 up.
                     if (TaipanGameboard.Instance()._DL < 3)
                     {
-                        if (TaipanGameboard.Instance()._DL == 2 && p1 > 13)
+                        if (TaipanGameboard.Instance()._DL == 2 && iEvent > 13)
                         {
                             return 0;
                         }
-                        if (TaipanGameboard.Instance()._DL == 1 && p1 > 12)
+                        if (TaipanGameboard.Instance()._DL == 1 && iEvent > 12)
                         {
                             return 0;
                         }
                     }
                     // The destination is re-rolled until it differs from the current port.
-                    p1_4 = _RandomNumberGenerator.Next(0, 6);
-                    while (TaipanGameboard.Instance()._CurrentCity == p1_4)
+                    iQuestCity = _RandomNumberGenerator.Next(0, 6);
+                    while (TaipanGameboard.Instance()._CurrentCity == iQuestCity)
                     {
-                        p1_4 = _RandomNumberGenerator.Next(0, 6);
+                        iQuestCity = _RandomNumberGenerator.Next(0, 6);
                     }
-                    p1_1 = _RandomNumberGenerator.Next(0, 4);
-                    p1_2 =0;
+                    iQuestProduct = _RandomNumberGenerator.Next(0, 4);
+                    iQuestPay =0;
                     
-                    switch (p1_1)
+                    switch (iQuestProduct)
                     {
                         case 0:
                             // The payout is a fixed multiple of the local price, so $100 general
                             // cargo pays $325 per unit in the quest.
-                            p1_2 = (int)(TaipanGameboard.Instance()._GP * 3.25);
+                            iQuestPay = (int)(TaipanGameboard.Instance()._GP * 3.25);
                             break;
                         case 1:
-                            p1_2 = (int)(TaipanGameboard.Instance()._AP * 2.25);
+                            iQuestPay = (int)(TaipanGameboard.Instance()._AP * 2.25);
                             break;
                         case 2:
-                            p1_2 = (int)(TaipanGameboard.Instance()._SP * 1.85);
+                            iQuestPay = (int)(TaipanGameboard.Instance()._SP * 1.85);
                             break;
                         case 3:
-                            p1_2 = (int)(TaipanGameboard.Instance()._OK * 1.40);
+                            iQuestPay = (int)(TaipanGameboard.Instance()._OK * 1.40);
                             break;
                     }
                     
                     // Quest data packet
                     TaipanGameboard.Instance().StartQuest(
-                        p1_4,   /// destination city
-                        p1_1,   /// product number
+                        iQuestCity,   /// destination city
+                        iQuestProduct,   /// product number
                         2 + TaipanGameboard.Instance()._DL,  /// months allowed
-                        p1_2);
+                        iQuestPay);
                     
                     // Keep the months figure here equal to the 2 + _DL passed to StartQuest.
                     welcome = new MessageWindow("Taipan, " + TaipanGameboard.Instance().GetQuestProduct() + " is fetching $" + TaipanGameboard.Instance().GetQuestPayAmount().ToString() + " per unit in " + TaipanGameboard.Instance().GetQuestDestCity() + ". It must be delivered within " + (2+TaipanGameboard.Instance()._DL) + " months.");
@@ -764,13 +764,13 @@ namespace Taipan {
             
             // Rolls of 8 and 9 reach here only when a passenger boarded. The early return covers
             // the other case.
-            if (p1 == 8 || p1 == 9)
+            if (iEvent == 8 || iEvent == 9)
             {
                 return 99;
             }
             else
             {
-                return p1;
+                return iEvent;
             }
         }
         
