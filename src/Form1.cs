@@ -411,8 +411,8 @@ namespace Taipan {
                 TaipanGameboard.Instance()._LenderVisitCounter += 1;
                 if ((TaipanGameboard.Instance()._LenderVisitCounter - 1) % 10 == 0)
                 {
-                    MessageWindow welcome = new MessageWindow("Mi Lau sends word that he is expecting payment on your $" + string.Format("{0:N0}",TaipanGameboard.Instance()._DO) + " debt");
-                    welcome.ShowDialog();
+                    MessageWindow mw = new MessageWindow("Mi Lau sends word that he is expecting payment on your $" + string.Format("{0:N0}",TaipanGameboard.Instance()._DO) + " debt");
+                    mw.ShowDialog();
                 }
             }
             
@@ -447,9 +447,9 @@ namespace Taipan {
                     }
                     
                     s+= string.Format("{0:N0}", Math.Abs(TaipanGameboard.Instance()._PassengerPayment));
-                    MessageWindow welcome = new MessageWindow(s);
+                    MessageWindow mw = new MessageWindow(s);
                     TaipanGameboard.Instance()._CA += TaipanGameboard.Instance()._PassengerPayment;
-                    welcome.ShowDialog();
+                    mw.ShowDialog();
                     
             	}
                 /// If he's not there just drop the price a stake
@@ -478,8 +478,8 @@ namespace Taipan {
                     
                     s+= string.Format("{0:N0}", Math.Abs(TaipanGameboard.Instance()._PassengerPayment));
                     
-                    MessageWindow welcome = new MessageWindow(s);
-                    welcome.ShowDialog();
+                    MessageWindow mw = new MessageWindow(s);
+                    mw.ShowDialog();
             	}
             }
         }
@@ -497,8 +497,8 @@ namespace Taipan {
             /// end of game code v
             if (TaipanGameboard.Instance()._Turn > iMaxTurns)
             {
-                MessageWindow welcome = new MessageWindow("Your internship is over, Taipan. Please register your game  so you can continue to lead us!");
-                welcome.ShowDialog();
+                MessageWindow mw = new MessageWindow("Your internship is over, Taipan. Please register your game  so you can continue to lead us!");
+                mw.ShowDialog();
                 Close();
                 return 98;
             }
@@ -518,8 +518,8 @@ namespace Taipan {
             /// anniversary
             if ((TaipanGameboard.Instance()._Turn % 24)==0)
             {
-                MessageWindow welcome = new MessageWindow("You have been a south seas merchant for " + string.Format("{0}",TaipanGameboard.Instance()._Turn/12) + " years, Taipan. Happy anniversary!");
-                welcome.ShowDialog();
+                MessageWindow mw = new MessageWindow("You have been a south seas merchant for " + string.Format("{0}",TaipanGameboard.Instance()._Turn/12) + " years, Taipan. Happy anniversary!");
+                mw.ShowDialog();
             }
             
             //// opium confiscation
@@ -531,9 +531,9 @@ namespace Taipan {
                 WriteToScreen("Taipan! Our Opium shipment was confiscated. We lost " + TaipanGameboard.Instance()._OC.ToString() + " units.");
                 TaipanGameboard.Instance()._OC = 0;
                 
-                MessageWindow welcome = new MessageWindow("Taipan! Yu Lau's thugs have confiscated our opium. Perhaps you should pay for his protection?");
-                welcome.SetPictureBeatup();
-                welcome.ShowDialog();
+                MessageWindow mw = new MessageWindow("Taipan! Yu Lau's thugs have confiscated our opium. Perhaps you should pay for his protection?");
+                mw.SetPictureBeatup();
+                mw.ShowDialog();
                 UpdateShipInventoryScreen();
             }
             
@@ -590,10 +590,10 @@ namespace Taipan {
                 // nothing is taken.
                 iPen = _RandomNumberGenerator.Next((int)(Math.Max(TaipanGameboard.Instance()._CA, 0)*0.4));
                 
-                MessageWindow welcome = new MessageWindow(string.Format("We have been mugged by a band of Yu Lau's thugs. They took ${0:N0}. Perhaps you should pay for his protection?", iPen));
+                MessageWindow mw = new MessageWindow(string.Format("We have been mugged by a band of Yu Lau's thugs. They took ${0:N0}. Perhaps you should pay for his protection?", iPen));
                 TaipanGameboard.Instance()._CA -= iPen;
-                welcome.SetPictureBeatup();
-                welcome.ShowDialog();
+                mw.SetPictureBeatup();
+                mw.ShowDialog();
             }
             
             
@@ -612,8 +612,8 @@ namespace Taipan {
                     TaipanGameboard.Instance()._GP = TaipanGameboard.Instance()._GP*_RandomNumberGenerator.Next(3, 5);
                     lblPriceAtGoods.Text = "$" + string.Format("{0:N0}", TaipanGameboard.Instance()._GP);
                     
-                    MessageWindow welcome = new MessageWindow("Famine in South China, Taipan! General cargo prices have risen to $" + string.Format("{0:N0}", TaipanGameboard.Instance()._GP));
-                    welcome.ShowDialog();
+                    MessageWindow mw = new MessageWindow("Famine in South China, Taipan! General cargo prices have risen to $" + string.Format("{0:N0}", TaipanGameboard.Instance()._GP));
+                    mw.ShowDialog();
                     break;
                     
                 case 2:
@@ -621,40 +621,40 @@ namespace Taipan {
                     TaipanGameboard.Instance()._OK = (int) (TaipanGameboard.Instance()._OK*1.85);
                     lblPriceAtOpium.Text = "$" + string.Format("{0:N0}", TaipanGameboard.Instance()._OK);
                     
-                    welcome = new MessageWindow("Taipan! A fire has swept and the price of opium has nearly doubled to $" + string.Format("{0:N0}", TaipanGameboard.Instance()._OK) + " because of hospital use!");
-                    welcome.ShowDialog();
+                    mw = new MessageWindow("Taipan! A fire has swept and the price of opium has nearly doubled to $" + string.Format("{0:N0}", TaipanGameboard.Instance()._OK) + " because of hospital use!");
+                    mw.ShowDialog();
                     break;
                     
                 case 3:
                     // Next(2, 4) gives 2 or 3.
                     TaipanGameboard.Instance()._SP = TaipanGameboard.Instance()._SP*_RandomNumberGenerator.Next(2, 4);
                     lblPriceAtSilk.Text = "$" + string.Format("{0:N0}", TaipanGameboard.Instance()._SP);
-                    welcome = new MessageWindow("The " + TaipanGameboard.Instance().GetCityName() + " wharves have been burned by rebel samurai, Taipan! All silk was destroyed");
-                    welcome.ShowDialog();
+                    mw = new MessageWindow("The " + TaipanGameboard.Instance().GetCityName() + " wharves have been burned by rebel samurai, Taipan! All silk was destroyed");
+                    mw.ShowDialog();
                     break;
                     
                 case 4:
                     // Integer division by 2 or 3.
                     TaipanGameboard.Instance()._SP = TaipanGameboard.Instance()._SP/_RandomNumberGenerator.Next(2, 4);
                     lblPriceAtSilk.Text = "$" + string.Format("{0:N0}", TaipanGameboard.Instance()._SP);
-                    welcome = new MessageWindow("A rival hong has dumped surplus silk on the market in " + TaipanGameboard.Instance().GetCityName());
-                    welcome.ShowDialog();
+                    mw = new MessageWindow("A rival hong has dumped surplus silk on the market in " + TaipanGameboard.Instance().GetCityName());
+                    mw.ShowDialog();
                     break;
                     
                 case 5:
                     // Multiplies by 2, 3 or 4.
                     TaipanGameboard.Instance()._AP = TaipanGameboard.Instance()._AP*_RandomNumberGenerator.Next(2, 5);
                     lblPriceAtArms.Text = "$" + string.Format("{0:N0}", TaipanGameboard.Instance()._AP);
-                    welcome = new MessageWindow("Taipan, an agent for the Moro rebels is buying arms at high prices! Arms are $" + string.Format("{0:N0}", TaipanGameboard.Instance()._AP) + " here!");
-                    welcome.ShowDialog();
+                    mw = new MessageWindow("Taipan, an agent for the Moro rebels is buying arms at high prices! Arms are $" + string.Format("{0:N0}", TaipanGameboard.Instance()._AP) + " here!");
+                    mw.ShowDialog();
                     break;
                     
                 case 6:
                     // Next(2, 3) always returns 2, so the price halves.
                     TaipanGameboard.Instance()._OK = TaipanGameboard.Instance()._OK/_RandomNumberGenerator.Next(2, 3);
                     lblPriceAtOpium.Text = "$" + string.Format("{0:N0}", TaipanGameboard.Instance()._OK);
-                    welcome = new MessageWindow("Taipan, a Yankee captain is selling Turkish opium below the British price in " + TaipanGameboard.Instance().GetCityName());
-                    welcome.ShowDialog();
+                    mw = new MessageWindow("Taipan, a Yankee captain is selling Turkish opium below the British price in " + TaipanGameboard.Instance().GetCityName());
+                    mw.ShowDialog();
                     break;
                     
                 case 7:
@@ -666,8 +666,8 @@ namespace Taipan {
                     }
                     lblPriceAtGoods.Text = "$" + string.Format("{0:N0}", TaipanGameboard.Instance()._GP);
                     
-                    welcome = new MessageWindow("Malay pirates have flooded " + TaipanGameboard.Instance().GetCityName() + " with cheap general cargo from their booty, Taipan!");
-                    welcome.ShowDialog();
+                    mw = new MessageWindow("Malay pirates have flooded " + TaipanGameboard.Instance().GetCityName() + " with cheap general cargo from their booty, Taipan!");
+                    mw.ShowDialog();
                     break;
                     
                 case 8:
@@ -692,8 +692,8 @@ namespace Taipan {
                     
                     TaipanGameboard.Instance()._PassengerOnBoard = true;
                     
-                    welcome = new MessageWindow("Taipan, a young merchant wishes transport to " + TaipanGameboard.Instance().GetCityName(TaipanGameboard.Instance()._PassengerCityDest) + " and will pay $" + string.Format("{0:N0}",TaipanGameboard.Instance()._PassengerPayment) + ". I took the liberty of putting him on board.");
-                    welcome.ShowDialog();
+                    mw = new MessageWindow("Taipan, a young merchant wishes transport to " + TaipanGameboard.Instance().GetCityName(TaipanGameboard.Instance()._PassengerCityDest) + " and will pay $" + string.Format("{0:N0}",TaipanGameboard.Instance()._PassengerPayment) + ". I took the liberty of putting him on board.");
+                    mw.ShowDialog();
                     WriteToScreen("We have a passenger going to " + TaipanGameboard.Instance().GetCityName(TaipanGameboard.Instance()._PassengerCityDest));
                     break;
                     
@@ -755,8 +755,8 @@ namespace Taipan {
                         iQuestPay);
                     
                     // Keep the months figure here equal to the 2 + _DL passed to StartQuest.
-                    welcome = new MessageWindow("Taipan, " + TaipanGameboard.Instance().GetQuestProduct() + " is fetching $" + TaipanGameboard.Instance().GetQuestPayAmount().ToString() + " per unit in " + TaipanGameboard.Instance().GetQuestDestCity() + ". It must be delivered within " + (2+TaipanGameboard.Instance()._DL) + " months.");
-                    welcome.ShowDialog();
+                    mw = new MessageWindow("Taipan, " + TaipanGameboard.Instance().GetQuestProduct() + " is fetching $" + TaipanGameboard.Instance().GetQuestPayAmount().ToString() + " per unit in " + TaipanGameboard.Instance().GetQuestDestCity() + ". It must be delivered within " + (2+TaipanGameboard.Instance()._DL) + " months.");
+                    mw.ShowDialog();
                     WriteToScreen(TaipanGameboard.Instance().GetQuestProduct() + " is worth $" + TaipanGameboard.Instance().GetQuestPayAmount().ToString() + " per unit in " + TaipanGameboard.Instance().GetQuestDestCity());
 
                     break;
