@@ -290,8 +290,7 @@ namespace Taipan
                     timerSeaTravel.Stop();
 
 			    	Fight pirateForm = new Fight();
-			        DialogResult r = pirateForm.ShowDialog();
-                    if (r == DialogResult.Cancel)
+                    if (pirateForm.ShowDialog() == DialogResult.Cancel)
                     {                        
                         /// Established game over routine
 						YouWon lost = new YouWon();
@@ -388,9 +387,7 @@ namespace Taipan
 			}
 			
 			BuyGoods buy = new BuyGoods(true);
-			DialogResult r1 = buy.ShowDialog();
-			
-			if (r1 == DialogResult.OK)
+			if (buy.ShowDialog() == DialogResult.OK)
 			{
 				UpdateShipInventoryScreen();
 			}
@@ -405,9 +402,7 @@ namespace Taipan
 			}
 			
 			BuyGoods sell = new BuyGoods(false);
-			DialogResult r1 = sell.ShowDialog();
-			
-			if (r1 == DialogResult.OK)
+			if (sell.ShowDialog() == DialogResult.OK)
 			{
 				UpdateShipInventoryScreen();
 			}

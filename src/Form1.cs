@@ -285,12 +285,11 @@ namespace Taipan {
                 int iFee;
                 // The crew share is _CrewSplit tenths of the fee, truncated. With _CrewSplit 2 and
                 // a $6,000 fee, the crew gets $1,200 and _CA gains $4,800.
-                iFee = (int) (iFinalFee * (((double)TaipanGameboard.Instance()._CrewSplit) * 0.1));
+                iFee = (int) (iFinalFee * (TaipanGameboard.Instance()._CrewSplit * 0.1));
                 
                 TaipanGameboard.Instance()._CA += iFinalFee-iFee;
                 
-                string sWKDFMessage = "You delivered {0} to {1}. We collected ${2:N0} of which ${3:N0} was paid to the crew.";
-                MessageWindow quest = new MessageWindow(string.Format( sWKDFMessage,TaipanGameboard.Instance().GetQuestProduct()  ,  TaipanGameboard.Instance().GetQuestDestCity() , iFinalFee, iFee));
+                MessageWindow quest = new MessageWindow(string.Format("You delivered {0} to {1}. We collected ${2:N0} of which ${3:N0} was paid to the crew.", TaipanGameboard.Instance().GetQuestProduct()  ,  TaipanGameboard.Instance().GetQuestDestCity() , iFinalFee, iFee));
                 quest.ShowDialog();
             }
             else if (iQuestResult == -2)
@@ -385,12 +384,10 @@ namespace Taipan {
                 
             }
             
-            int iCode;
             // CheckForEvent returns 99 only when a passenger has just boarded. Skipping the
             // delivery check then keeps the new fare from being cut at once, since his destination
             // is never the current port.
-            iCode = CheckForEvent();
-            if (iCode != 99)
+            if (CheckForEvent() != 99)
             {
                 /// if there is passenger then check to see if it has been dropped off
                 CheckForPassengerDelivery();
