@@ -223,7 +223,7 @@ namespace Taipan
 			this.Cursor = Cursors.WaitCursor;
 		}
 		
-		private void OnSeaTravelTimerClick(object sender, EventArgs e)
+		private void OnSeaTravelTimerTick(object sender, EventArgs e)
 		{
 			int uShipTopHeight = 5;
 			
@@ -621,7 +621,7 @@ namespace Taipan
 		/// Runs once, 2,000 ms after sailing, and then stops itself, so the storm sound plays only
 		/// once per voyage.
 		/// </summary>
-		void OnStormTimerClicked(object sender, EventArgs e)
+		void OnStormTimerTick(object sender, EventArgs e)
 		{
 			if (_TravelEvents == 1)
 			{

@@ -1438,7 +1438,7 @@ namespace Taipan {
             // timerSeaTravel
             // 
             this.timerSeaTravel.Interval = 25;
-            this.timerSeaTravel.Tick += new System.EventHandler(this.OnSeaTravelTimerClick);
+            this.timerSeaTravel.Tick += new System.EventHandler(this.OnSeaTravelTimerTick);
             // 
             // btnStatus
             // 
@@ -1472,7 +1472,7 @@ namespace Taipan {
             // timerStormSound
             // 
             this.timerStormSound.Interval = 2000;
-            this.timerStormSound.Tick += new System.EventHandler(this.OnStormTimerClicked);
+            this.timerStormSound.Tick += new System.EventHandler(this.OnStormTimerTick);
             // 
             // btnExit
             // 
