@@ -5,15 +5,15 @@ namespace Taipan
 {
     public partial class Fight : Form
     {
-        /// <summary>
-        /// DialogResult.OK when the pirates are sunk or we get away, DialogResult.Cancel when the
-        /// ship is lost.
-        /// </summary>
         int _Pirates;
         int _Sunk;
 
         private System.Random _RandomNumberGenerator = new System.Random();
 
+        /// <summary>
+        /// DialogResult.OK when the pirates are sunk or we get away, DialogResult.Cancel when the
+        /// ship is lost.
+        /// </summary>
         public Fight()
         {
             InitializeComponent();
