@@ -5,7 +5,7 @@ using Xunit;
 namespace Taipan.Tests
 {
     /// <summary>
-    /// The board's rules that the jobs rest on.
+    /// The board's rules that play rests on.
     /// </summary>
     public class BoardTests
     {

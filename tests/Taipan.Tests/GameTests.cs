@@ -5,7 +5,7 @@ using Xunit;
 namespace Taipan.Tests
 {
     /// <summary>
-    /// Each job from the main window, as a player does it.
+    /// Each task of the main window, done as a player does it.
     /// </summary>
     public class GameTests
     {
