@@ -188,8 +188,8 @@ namespace Taipan
 			if (_SelectedCity >= 0)
 			{
 				_TravelEvents = 0;
-				// iTravelRoll is 0 to 29. Values 0 to 9 bring a storm (1 in 3), 10 to 15 bring pirates (1
-				// in 5), and the rest give a calm passage.
+				// iTravelRoll is 0 to 29. Values 0 to 9 bring a storm (1 in 3), 10 to 15 bring
+				// pirates (1 in 5), and the rest give a calm passage.
 				int iTravelRoll = this._RandomNumberGenerator.Next(30);
 				if (iTravelRoll < 10)
 				{
